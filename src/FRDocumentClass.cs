@@ -13,7 +13,7 @@ namespace FREngine
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [ComSourceInterfaces("FREngine.DIFRDocumentEvents\0FREngine.IFRDocumentEvents\0\0")]
-    public class FRDocumentClass : IFRDocument, FRDocument, DIFRDocumentEvents_Event, IFRDocumentEvents_Event
+    public class FRDocumentClass : IFRDocument, FRDocument, DIFRDocumentEvents_Event
     {
         /// <summary>
         /// DispId values identify each method to late-bound callers and must stay as declared; gaps
@@ -128,6 +128,12 @@ namespace FREngine
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(42)]
         public virtual extern void AddImageFileFromAttachment([MarshalAs(UnmanagedType.Interface), In] IPDFAttachment Attachment, [MarshalAs(UnmanagedType.Interface), In, Optional] IImagePasswordCallback Callback, [MarshalAs(UnmanagedType.Interface), In, Optional] PrepareImageMode PrepareMode, [MarshalAs(UnmanagedType.Interface), In, Optional] IIntsCollection PageIndices);
+        public virtual extern event DIFRDocumentEvents_OnProgressEventHandler OnProgress;
+
+        public virtual extern event DIFRDocumentEvents_OnWarningEventHandler OnWarning;
+
+        public virtual extern event DIFRDocumentEvents_OnPageProcessedEventHandler OnPageProcessed;
+
     }
 
     /// <summary>

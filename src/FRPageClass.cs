@@ -15,7 +15,7 @@ namespace FREngine
 	[ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("FREngine.DIFRPageEvents\0FREngine.IFRPageEvents\0\0")]
 	[ComImport]
-	public class FRPageClass : IFRPage, FRPage, DIFRPageEvents_Event, IFRPageEvents_Event
+	public class FRPageClass : IFRPage, FRPage, DIFRPageEvents_Event
 	{
 		// Specified by IFRPage
 		[DispId(8)]
@@ -120,5 +120,13 @@ namespace FREngine
 		[DispId(39)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IBusinessCard SynthesizeBusinessCardEx([In, MarshalAs(UnmanagedType.Interface)] IRegion Region, [In, MarshalAs(UnmanagedType.Interface)] BusinessCardSynthesisParams Params);
+		public virtual extern event DIFRPageEvents_OnProgressEventHandler OnProgress;
+
+		public virtual extern event DIFRPageEvents_OnWarningEventHandler OnWarning;
+
+		public virtual extern event DIFRPageEvents_OnRegionProcessedEventHandler OnRegionProcessed;
+
+		public virtual extern event DIFRPageEvents_OnPageProcessedEventHandler OnPageProcessed;
+
 	}
 }

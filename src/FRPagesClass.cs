@@ -13,7 +13,7 @@ namespace FREngine
 	[ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("FREngine.DIFRPagesEvents\0FREngine.IFRPagesEvents\0\0")]
 	[ComImport]
-	public class FRPagesClass : IFRPages, FRPages, DIFRPagesEvents_Event, IFRPagesEvents_Event
+	public class FRPagesClass : IFRPages, FRPages, DIFRPagesEvents_Event
 	{
 		// Specified by IFRPages
 		[DispId(1)]
@@ -40,5 +40,11 @@ namespace FREngine
 		// Specified by IFRPages
 		[DispId(8)]
 		public virtual extern int IndexOf([In, MarshalAs(UnmanagedType.Interface)] FRPage Page);
+		public virtual extern event DIFRPagesEvents_PageRemovedEventHandler PageRemoved;
+
+		public virtual extern event DIFRPagesEvents_PageAddedEventHandler PageAdded;
+
+		public virtual extern event DIFRPagesEvents_PagesRenumberedEventHandler PagesRenumbered;
+
 	}
 }

@@ -11,7 +11,7 @@ namespace FREngine
 	[System.Runtime.InteropServices.Guid("1200200F-0000-1056-976E-008048D53AE3")]
 	[System.Runtime.InteropServices.ComSourceInterfaces("FREngine.DIImageDocumentEvents\0FREngine.IImageDocumentEvents\0\0")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class ImageDocumentClass : FREngine.IImageDocument, FREngine.ImageDocument, FREngine.DIImageDocumentEvents_Event, FREngine.IImageDocumentEvents_Event
+	public class ImageDocumentClass : FREngine.IImageDocument, FREngine.ImageDocument, FREngine.DIImageDocumentEvents_Event
 	{
 		
 		/// <summary>
@@ -132,6 +132,8 @@ namespace FREngine
 		[System.Runtime.InteropServices.DispId(49)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void RemoveGeometricalDistortions();
+		public virtual extern event FREngine.DIImageDocumentEvents_TransformationMadeEventHandler TransformationMade;
+
 	}
 	
 	/// <summary>

@@ -1,0 +1,6 @@
+namespace FREngine
+{
+	public enum ImageColorTypeEnum
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace FREngine
+{
+	[ComImport]
+	[Guid("12001054-0000-1056-976E-008048D53AE3")]
+	[CoClass(typeof(JpegExtendedParamsClass))]
+	public interface JpegExtendedParams : IJpegExtendedParams
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace FREngine
+{
+	[ComImport]
+	[Guid("12001078-0000-1056-976E-008048D53AE3")]
+	[CoClass(typeof(PngExtendedParamsClass))]
+	public interface PngExtendedParams : IPngExtendedParams
+	{
+	}
+}
