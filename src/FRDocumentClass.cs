@@ -128,12 +128,12 @@ namespace FREngine
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(42)]
         public virtual extern void AddImageFileFromAttachment([MarshalAs(UnmanagedType.Interface), In] IPDFAttachment Attachment, [MarshalAs(UnmanagedType.Interface), In, Optional] IImagePasswordCallback Callback, [MarshalAs(UnmanagedType.Interface), In, Optional] PrepareImageMode PrepareMode, [MarshalAs(UnmanagedType.Interface), In, Optional] IIntsCollection PageIndices);
+
         public virtual extern event DIFRDocumentEvents_OnProgressEventHandler OnProgress;
 
         public virtual extern event DIFRDocumentEvents_OnWarningEventHandler OnWarning;
 
         public virtual extern event DIFRDocumentEvents_OnPageProcessedEventHandler OnPageProcessed;
-
     }
 
     /// <summary>

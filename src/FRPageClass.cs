@@ -120,6 +120,7 @@ namespace FREngine
 		[DispId(39)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IBusinessCard SynthesizeBusinessCardEx([In, MarshalAs(UnmanagedType.Interface)] IRegion Region, [In, MarshalAs(UnmanagedType.Interface)] BusinessCardSynthesisParams Params);
+
 		public virtual extern event DIFRPageEvents_OnProgressEventHandler OnProgress;
 
 		public virtual extern event DIFRPageEvents_OnWarningEventHandler OnWarning;
@@ -127,6 +128,5 @@ namespace FREngine
 		public virtual extern event DIFRPageEvents_OnRegionProcessedEventHandler OnRegionProcessed;
 
 		public virtual extern event DIFRPageEvents_OnPageProcessedEventHandler OnPageProcessed;
-
 	}
 }

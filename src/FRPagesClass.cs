@@ -40,11 +40,11 @@ namespace FREngine
 		// Specified by IFRPages
 		[DispId(8)]
 		public virtual extern int IndexOf([In, MarshalAs(UnmanagedType.Interface)] FRPage Page);
+
 		public virtual extern event DIFRPagesEvents_PageRemovedEventHandler PageRemoved;
 
 		public virtual extern event DIFRPagesEvents_PageAddedEventHandler PageAdded;
 
 		public virtual extern event DIFRPagesEvents_PagesRenumberedEventHandler PagesRenumbered;
-
 	}
 }

@@ -132,8 +132,8 @@ namespace FREngine
 		[System.Runtime.InteropServices.DispId(49)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void RemoveGeometricalDistortions();
+		
 		public virtual extern event FREngine.DIImageDocumentEvents_TransformationMadeEventHandler TransformationMade;
-
 	}
 	
 	/// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using FREngine;
 using StandInEngine;
@@ -94,29 +95,42 @@ namespace Interop.FREngine.Tests
 			Assert.Equal(new[] { "DI RT_Clockwise True False", "I RT_Upsidedown False True" }, seen);
 		}
 
+		/// <summary>
+		/// The same rules through a provider of each of the three shapes that the providers' code takes.
+		/// </summary>
 		[Fact]
 		public void ProviderRemovesOnlyTheFirstMatchingSinkAndDisposeUnadvisesEverySink()
 		{
 			FRDocument document = Engine.Create().CreateFRDocument();
-			DIFRDocumentEvents_OnPageProcessedEventHandler twice = (sender, index, stage) => seen.Add("twice");
-			DIFRDocumentEvents_OnPageProcessedEventHandler once = (sender, index, stage) => seen.Add("once");
-			DIFRDocumentEvents_OnPageProcessedEventHandler never = (sender, index, stage) => seen.Add("never");
-			document.OnPageProcessed += twice;
-			document.OnPageProcessed += once;
-			document.OnPageProcessed += twice;
-			document.OnWarning += (FRDocument sender, int pageIndex, string warning, ref bool cancel) => seen.Add("warning");
+			AssertProviderRules<DIFRDocumentEvents_OnPageProcessedEventHandler>(name => (sender, index, stage) => seen.Add(name), handler => document.OnPageProcessed += handler, handler => document.OnPageProcessed -= handler,
+				() => EngineObject.Fire<DIFRDocumentEvents>(document, "OnPageProcessed", document, 0, PageProcessingStageEnum.PPS_Open), document.Close);
 
-			document.OnPageProcessed -= once;
-			document.OnPageProcessed -= twice;
-			document.OnPageProcessed -= never;
-			EngineObject.Fire<DIFRDocumentEvents>(document, "OnPageProcessed", document, 0, PageProcessingStageEnum.PPS_Open);
-			EngineObject.Fire<DIFRDocumentEvents>(document, "OnWarning", document, 0, "dim", false);
-			Assert.Equal(new[] { "twice", "warning" }, seen);
+			document = Engine.Create().CreateFRDocument();
+			IFRDocumentEvents_Event vtable = EngineObject.As<IFRDocumentEvents_Event>(document);
+			AssertProviderRules<IFRDocumentEvents_OnProgressEventHandler>(name => (FRDocument sender, int percentage, ref bool cancel) => seen.Add(name), handler => vtable.OnProgress += handler, handler => vtable.OnProgress -= handler,
+				() => EngineObject.Fire<IFRDocumentEvents>(document, "OnProgress", document, 50, false), document.Close);
 
-			document.Close();
-			EngineObject.Fire<DIFRDocumentEvents>(document, "OnPageProcessed", document, 0, PageProcessingStageEnum.PPS_Open);
-			EngineObject.Fire<DIFRDocumentEvents>(document, "OnWarning", document, 0, "dim", false);
-			Assert.Equal(new[] { "twice", "warning" }, seen);
+			FRPages pages = EngineObject.Create<FRPages>();
+			AssertProviderRules<DIFRPagesEvents_PageAddedEventHandler>(name => (sender, index) => seen.Add(name), handler => pages.PageAdded += handler, handler => pages.PageAdded -= handler,
+				() => EngineObject.Fire<DIFRPagesEvents>(pages, "PageAdded", pages, 0), () => EngineObject.Release(pages));
+		}
+
+		private void AssertProviderRules<THandler>(Func<string, THandler> handler, Action<THandler> add, Action<THandler> remove, Action fire, Action release)
+		{
+			THandler twice = handler("twice"), once = handler("once"), never = handler("never");
+			add(twice);
+			add(once);
+			add(twice);
+			remove(once);
+			remove(twice);
+			remove(never);
+			fire();
+			Assert.Equal(new[] { "twice" }, seen);
+
+			release();
+			fire();
+			Assert.Equal(new[] { "twice" }, seen);
+			seen.Clear();
 		}
 	}
 }
