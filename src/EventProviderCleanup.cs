@@ -6,7 +6,7 @@ using System.Runtime.InteropServices.ComTypes;
 namespace FREngine
 {
 	/// <summary>
-	/// The cleanup that each provider's Dispose runs through Finalize: every sink still in the list
+	/// The cleanup that each provider's finalizer and Dispose run: every sink still in the list
 	/// is unadvised and the connection point is released. Being finalizer logic, it never throws.
 	/// </summary>
 	internal static class EventProviderCleanup
@@ -32,7 +32,12 @@ namespace FREngine
 
 	internal sealed partial class DIFRDocumentEvents_EventProvider
 	{
-		private void Finalize()
+		~DIFRDocumentEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
 		{
 			lock (this)
 			{
@@ -43,7 +48,12 @@ namespace FREngine
 
 	internal sealed partial class IFRDocumentEvents_EventProvider
 	{
-		private void Finalize()
+		~IFRDocumentEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
 		{
 			lock (this)
 			{
@@ -54,7 +64,12 @@ namespace FREngine
 
 	internal sealed partial class DIFRPageEvents_EventProvider
 	{
-		private void Finalize()
+		~DIFRPageEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
 		{
 			lock (this)
 			{
@@ -65,7 +80,12 @@ namespace FREngine
 
 	internal sealed partial class IFRPageEvents_EventProvider
 	{
-		private void Finalize()
+		~IFRPageEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
 		{
 			lock (this)
 			{
@@ -76,7 +96,12 @@ namespace FREngine
 
 	internal sealed partial class DIFRPagesEvents_EventProvider
 	{
-		private void Finalize()
+		~DIFRPagesEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
 		{
 			lock (this)
 			{
@@ -87,7 +112,12 @@ namespace FREngine
 
 	internal sealed partial class IFRPagesEvents_EventProvider
 	{
-		private void Finalize()
+		~IFRPagesEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
 		{
 			lock (this)
 			{
@@ -98,7 +128,12 @@ namespace FREngine
 
 	internal sealed partial class DIImageDocumentEvents_EventProvider
 	{
-		private void Finalize()
+		~DIImageDocumentEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
 		{
 			lock (this)
 			{
@@ -109,7 +144,12 @@ namespace FREngine
 
 	internal sealed partial class IImageDocumentEvents_EventProvider
 	{
-		private void Finalize()
+		~IImageDocumentEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
 		{
 			lock (this)
 			{

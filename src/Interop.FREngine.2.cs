@@ -345,7 +345,7 @@ namespace FREngine
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -723,7 +723,7 @@ namespace FREngine
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -1013,7 +1013,7 @@ namespace FREngine
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -234,7 +234,7 @@ namespace FREngine
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}

@@ -150,12 +150,12 @@ namespace FREngine
 		}
 
 		/// <summary>
-		/// Dispose calls Finalize and then stops the collector from running it again, so the
-		/// cleanup in Finalize runs once.
+		/// Dispose runs the finalizer's cleanup and then stops the collector from running the
+		/// finalizer, so the cleanup runs once.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			global::System.GC.SuppressFinalize(this);
 		}
 	}
@@ -287,7 +287,7 @@ namespace FREngine
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			global::System.GC.SuppressFinalize(this);
 		}
 	}
@@ -584,7 +584,7 @@ namespace FREngine
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			global::System.GC.SuppressFinalize(this);
 		}
 	}
@@ -875,7 +875,7 @@ namespace FREngine
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			global::System.GC.SuppressFinalize(this);
 		}
 	}

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.ComTypes;
 using FREngine;
 using StandInEngine;
 using Xunit;
@@ -113,6 +115,29 @@ namespace Interop.FREngine.Tests
 			FRPages pages = EngineObject.Create<FRPages>();
 			AssertProviderRules<DIFRPagesEvents_PageAddedEventHandler>(name => (sender, index) => seen.Add(name), handler => pages.PageAdded += handler, handler => pages.PageAdded -= handler,
 				() => EngineObject.Fire<DIFRPagesEvents>(pages, "PageAdded", pages, 0), () => EngineObject.Release(pages));
+		}
+
+		[Fact]
+		public void ProviderLeftUndisposedUnadvisesItsSinksWhenCollected()
+		{
+			(IConnectionPoint connectionPoint, WeakReference handler) = AdviseOnDocumentThatIsDropped();
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+			GC.Collect();
+
+			Assert.False(handler.IsAlive);
+			GC.KeepAlive(connectionPoint);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private (IConnectionPoint, WeakReference) AdviseOnDocumentThatIsDropped()
+		{
+			FRDocument document = EngineObject.Create<FRDocument>();
+			DIFRDocumentEvents_OnPageProcessedEventHandler handler = (sender, index, stage) => seen.Add("page " + index);
+			document.OnPageProcessed += handler;
+			Guid source = typeof(DIFRDocumentEvents).GUID;
+			((IConnectionPointContainer)document).FindConnectionPoint(ref source, out IConnectionPoint connectionPoint);
+			return (connectionPoint, new WeakReference(handler));
 		}
 
 		private void AssertProviderRules<THandler>(Func<string, THandler> handler, Action<THandler> add, Action<THandler> remove, Action fire, Action release)
