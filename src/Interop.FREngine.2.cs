@@ -388,11 +388,11 @@ namespace FREngine
 			}
 		}
 
-		public void OnRegionProcessed(FRPage pPage, int RegionID, IRegion pRegion, ref bool pCancel)
+		public void OnRegionProcessed(FRPage pPage, int RecognitionPassNumber, IRegion pRegion, ref bool pCancel)
 		{
 			if (m_OnRegionProcessedDelegate != null)
 			{
-				m_OnRegionProcessedDelegate(pPage, RegionID, pRegion, ref pCancel);
+				m_OnRegionProcessedDelegate(pPage, RecognitionPassNumber, pRegion, ref pCancel);
 			}
 		}
 
@@ -729,7 +729,7 @@ namespace FREngine
 	}
 
 	/// <summary>
-	/// This is the document-level sink. The warning and page callbacks also carry the page number,
+	/// This is the document-level sink. The warning and page callbacks also carry the page index,
 	/// so one sink can report events for every page in a document.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
@@ -756,19 +756,19 @@ namespace FREngine
 		/// Setting pCancel to true in the handler sends the cancel request back to the engine, the
 		/// same as in OnProgress.
 		/// </summary>
-		public void OnWarning(FRDocument pDocument, int PageNumber, string pWarningMsg, ref bool pCancel)
+		public void OnWarning(FRDocument pDocument, int PageIndex, string pWarningMsg, ref bool pCancel)
 		{
 			if (m_OnWarningDelegate != null)
 			{
-				m_OnWarningDelegate(pDocument, PageNumber, pWarningMsg, ref pCancel);
+				m_OnWarningDelegate(pDocument, PageIndex, pWarningMsg, ref pCancel);
 			}
 		}
 
-		public void OnPageProcessed(FRDocument pDocument, int PageNumber, PageProcessingStageEnum PageProcessingStage)
+		public void OnPageProcessed(FRDocument pDocument, int PageIndex, PageProcessingStageEnum PageProcessingStage)
 		{
 			if (m_OnPageProcessedDelegate != null)
 			{
-				m_OnPageProcessedDelegate(pDocument, PageNumber, PageProcessingStage);
+				m_OnPageProcessedDelegate(pDocument, PageIndex, PageProcessingStage);
 			}
 		}
 
@@ -1042,19 +1042,19 @@ namespace FREngine
 			}
 		}
 
-		public void OnWarning(FRDocument pDocument, int PageNumber, string pWarningMsg, ref bool pCancel)
+		public void OnWarning(FRDocument pDocument, int PageIndex, string pWarningMsg, ref bool pCancel)
 		{
 			if (m_OnWarningDelegate != null)
 			{
-				m_OnWarningDelegate(pDocument, PageNumber, pWarningMsg, ref pCancel);
+				m_OnWarningDelegate(pDocument, PageIndex, pWarningMsg, ref pCancel);
 			}
 		}
 
-		public void OnPageProcessed(FRDocument pDocument, int PageNumber, PageProcessingStageEnum PageProcessingStage)
+		public void OnPageProcessed(FRDocument pDocument, int PageIndex, PageProcessingStageEnum PageProcessingStage)
 		{
 			if (m_OnPageProcessedDelegate != null)
 			{
-				m_OnPageProcessedDelegate(pDocument, PageNumber, PageProcessingStage);
+				m_OnPageProcessedDelegate(pDocument, PageIndex, PageProcessingStage);
 			}
 		}
 

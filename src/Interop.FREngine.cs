@@ -8,13 +8,13 @@ namespace FREngine
 
 		public int m_dwCookie;
 
-		public void TransformationMade(RotationTypeEnum RotationType, bool IsModified, bool CanBeUndone)
+		public void TransformationMade(RotationTypeEnum Rotation, bool WasMirrored, bool WasInverted)
 		{
 			// The delegate may be null, so the call is skipped and the COM event does nothing on
 			// this sink.
 			if (m_TransformationMadeDelegate != null)
 			{
-				m_TransformationMadeDelegate(RotationType, IsModified, CanBeUndone);
+				m_TransformationMadeDelegate(Rotation, WasMirrored, WasInverted);
 			}
 		}
 
@@ -168,11 +168,11 @@ namespace FREngine
 
 		public int m_dwCookie;
 
-		public void TransformationMade(RotationTypeEnum RotationType, bool IsModified, bool CanBeUndone)
+		public void TransformationMade(RotationTypeEnum Rotation, bool WasMirrored, bool WasInverted)
 		{
 			if (m_TransformationMadeDelegate != null)
 			{
-				m_TransformationMadeDelegate(RotationType, IsModified, CanBeUndone);
+				m_TransformationMadeDelegate(Rotation, WasMirrored, WasInverted);
 			}
 		}
 
@@ -914,13 +914,14 @@ namespace FREngine
 		}
 
 		/// <summary>
-		/// RegionIndex and Region are passed to the handler exactly as received from the engine.
+		/// RecognitionPassNumber and Region are passed to the handler exactly as received from the
+		/// engine.
 		/// </summary>
-		public void OnRegionProcessed(FRPage Sender, int RegionIndex, IRegion Region, ref bool Cancel)
+		public void OnRegionProcessed(FRPage Sender, int RecognitionPassNumber, IRegion Region, ref bool Cancel)
 		{
 			if (m_OnRegionProcessedDelegate != null)
 			{
-				m_OnRegionProcessedDelegate(Sender, RegionIndex, Region, ref Cancel);
+				m_OnRegionProcessedDelegate(Sender, RecognitionPassNumber, Region, ref Cancel);
 			}
 		}
 
