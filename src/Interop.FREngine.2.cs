@@ -38,7 +38,7 @@ namespace FREngine
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
 			// m_ConnectionPoint and m_aEventSinkHelpers are always set together here and cleared
 			// together in remove. A non-null connection point therefore means the list exists too.
-			m_ConnectionPoint = (IConnectionPoint)(object)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -46,8 +46,6 @@ namespace FREngine
 		{
 			add
 			{
-				DIFRPageEvents_SinkHelper sinkHelper = default(DIFRPageEvents_SinkHelper);
-				int cookie = default(int);
 				// Add and remove both lock this instance. This keeps the connection point, the
 				// sink list and the cookies consistent when handlers are added or removed on
 				// different threads.
@@ -58,8 +56,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new DIFRPageEvents_SinkHelper();
-					cookie = 0;
+					DIFRPageEvents_SinkHelper sinkHelper = new DIFRPageEvents_SinkHelper();
+					int cookie;
 					// Every handler gets its own sink and its own Advise call. The engine then
 					// calls each sink separately, and the cookie it returns is the only way to
 					// Unadvise that one sink later.
@@ -106,7 +104,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -137,8 +135,6 @@ namespace FREngine
 		{
 			add
 			{
-				DIFRPageEvents_SinkHelper sinkHelper = default(DIFRPageEvents_SinkHelper);
-				int cookie = default(int);
 				Monitor.Enter(this);
 				try
 				{
@@ -146,8 +142,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new DIFRPageEvents_SinkHelper();
-					cookie = 0;
+					DIFRPageEvents_SinkHelper sinkHelper = new DIFRPageEvents_SinkHelper();
+					int cookie;
 					m_ConnectionPoint.Advise(sinkHelper, out cookie);
 					sinkHelper.m_dwCookie = cookie;
 					sinkHelper.m_OnWarningDelegate = value;
@@ -178,7 +174,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -204,8 +200,6 @@ namespace FREngine
 		{
 			add
 			{
-				DIFRPageEvents_SinkHelper sinkHelper = default(DIFRPageEvents_SinkHelper);
-				int cookie = default(int);
 				Monitor.Enter(this);
 				try
 				{
@@ -213,8 +207,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new DIFRPageEvents_SinkHelper();
-					cookie = 0;
+					DIFRPageEvents_SinkHelper sinkHelper = new DIFRPageEvents_SinkHelper();
+					int cookie;
 					m_ConnectionPoint.Advise(sinkHelper, out cookie);
 					sinkHelper.m_dwCookie = cookie;
 					sinkHelper.m_OnRegionProcessedDelegate = value;
@@ -245,7 +239,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -271,8 +265,6 @@ namespace FREngine
 		{
 			add
 			{
-				DIFRPageEvents_SinkHelper sinkHelper = default(DIFRPageEvents_SinkHelper);
-				int cookie = default(int);
 				Monitor.Enter(this);
 				try
 				{
@@ -280,8 +272,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new DIFRPageEvents_SinkHelper();
-					cookie = 0;
+					DIFRPageEvents_SinkHelper sinkHelper = new DIFRPageEvents_SinkHelper();
+					int cookie;
 					m_ConnectionPoint.Advise(sinkHelper, out cookie);
 					sinkHelper.m_dwCookie = cookie;
 					sinkHelper.m_OnPageProcessedDelegate = value;
@@ -312,7 +304,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -439,7 +431,7 @@ namespace FREngine
 				0, 128, 72, 213, 58, 227
 			});
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)(object)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -447,8 +439,6 @@ namespace FREngine
 		{
 			add
 			{
-				IFRPageEvents_SinkHelper sinkHelper = default(IFRPageEvents_SinkHelper);
-				int cookie = default(int);
 				Monitor.Enter(this);
 				try
 				{
@@ -456,8 +446,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new IFRPageEvents_SinkHelper();
-					cookie = 0;
+					IFRPageEvents_SinkHelper sinkHelper = new IFRPageEvents_SinkHelper();
+					int cookie;
 					// A separate Advise per handler means that removing one handler never
 					// disconnects the others.
 					m_ConnectionPoint.Advise(sinkHelper, out cookie);
@@ -493,7 +483,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -519,8 +509,6 @@ namespace FREngine
 		{
 			add
 			{
-				IFRPageEvents_SinkHelper sinkHelper = default(IFRPageEvents_SinkHelper);
-				int cookie = default(int);
 				Monitor.Enter(this);
 				try
 				{
@@ -528,8 +516,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new IFRPageEvents_SinkHelper();
-					cookie = 0;
+					IFRPageEvents_SinkHelper sinkHelper = new IFRPageEvents_SinkHelper();
+					int cookie;
 					m_ConnectionPoint.Advise(sinkHelper, out cookie);
 					sinkHelper.m_dwCookie = cookie;
 					sinkHelper.m_OnWarningDelegate = value;
@@ -560,7 +548,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -586,8 +574,6 @@ namespace FREngine
 		{
 			add
 			{
-				IFRPageEvents_SinkHelper sinkHelper = default(IFRPageEvents_SinkHelper);
-				int cookie = default(int);
 				Monitor.Enter(this);
 				try
 				{
@@ -595,8 +581,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new IFRPageEvents_SinkHelper();
-					cookie = 0;
+					IFRPageEvents_SinkHelper sinkHelper = new IFRPageEvents_SinkHelper();
+					int cookie;
 					m_ConnectionPoint.Advise(sinkHelper, out cookie);
 					sinkHelper.m_dwCookie = cookie;
 					sinkHelper.m_OnRegionProcessedDelegate = value;
@@ -627,7 +613,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -653,8 +639,6 @@ namespace FREngine
 		{
 			add
 			{
-				IFRPageEvents_SinkHelper sinkHelper = default(IFRPageEvents_SinkHelper);
-				int cookie = default(int);
 				Monitor.Enter(this);
 				try
 				{
@@ -662,8 +646,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new IFRPageEvents_SinkHelper();
-					cookie = 0;
+					IFRPageEvents_SinkHelper sinkHelper = new IFRPageEvents_SinkHelper();
+					int cookie;
 					m_ConnectionPoint.Advise(sinkHelper, out cookie);
 					sinkHelper.m_dwCookie = cookie;
 					sinkHelper.m_OnPageProcessedDelegate = value;
@@ -694,7 +678,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -798,7 +782,7 @@ namespace FREngine
 				0, 128, 72, 213, 58, 227
 			});
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)(object)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -806,8 +790,6 @@ namespace FREngine
 		{
 			add
 			{
-				DIFRDocumentEvents_SinkHelper sinkHelper = default(DIFRDocumentEvents_SinkHelper);
-				int cookie = default(int);
 				Monitor.Enter(this);
 				try
 				{
@@ -815,8 +797,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new DIFRDocumentEvents_SinkHelper();
-					cookie = 0;
+					DIFRDocumentEvents_SinkHelper sinkHelper = new DIFRDocumentEvents_SinkHelper();
+					int cookie;
 					m_ConnectionPoint.Advise(sinkHelper, out cookie);
 					sinkHelper.m_dwCookie = cookie;
 					sinkHelper.m_OnProgressDelegate = value;
@@ -850,7 +832,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -876,8 +858,6 @@ namespace FREngine
 		{
 			add
 			{
-				DIFRDocumentEvents_SinkHelper sinkHelper = default(DIFRDocumentEvents_SinkHelper);
-				int cookie = default(int);
 				Monitor.Enter(this);
 				try
 				{
@@ -885,8 +865,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new DIFRDocumentEvents_SinkHelper();
-					cookie = 0;
+					DIFRDocumentEvents_SinkHelper sinkHelper = new DIFRDocumentEvents_SinkHelper();
+					int cookie;
 					m_ConnectionPoint.Advise(sinkHelper, out cookie);
 					sinkHelper.m_dwCookie = cookie;
 					sinkHelper.m_OnWarningDelegate = value;
@@ -917,7 +897,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -943,8 +923,6 @@ namespace FREngine
 		{
 			add
 			{
-				DIFRDocumentEvents_SinkHelper sinkHelper = default(DIFRDocumentEvents_SinkHelper);
-				int cookie = default(int);
 				Monitor.Enter(this);
 				try
 				{
@@ -952,8 +930,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					sinkHelper = new DIFRDocumentEvents_SinkHelper();
-					cookie = 0;
+					DIFRDocumentEvents_SinkHelper sinkHelper = new DIFRDocumentEvents_SinkHelper();
+					int cookie;
 					m_ConnectionPoint.Advise(sinkHelper, out cookie);
 					sinkHelper.m_dwCookie = cookie;
 					sinkHelper.m_OnPageProcessedDelegate = value;
@@ -984,7 +962,7 @@ namespace FREngine
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}

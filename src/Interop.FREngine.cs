@@ -36,13 +36,12 @@ namespace FREngine
 		private void Init()
 		{
 			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
-			pCP = null;
 			// The interface ID passed to FindConnectionPoint. It must match the source interface
 			// this provider's sink helper implements, or the container will not return the
 			// connection point.
 			global::System.Guid riid = new global::System.Guid(new byte[] { 4, 16, 0, 18, 0, 0, 86, 16, 151, 110, 0, 128, 72, 213, 58, 227 });
 			((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out pCP);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -61,10 +60,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					DIImageDocumentEvents_SinkHelper dIImageDocumentEvents_SinkHelper;
-					dIImageDocumentEvents_SinkHelper = new DIImageDocumentEvents_SinkHelper();
+					DIImageDocumentEvents_SinkHelper dIImageDocumentEvents_SinkHelper = new DIImageDocumentEvents_SinkHelper();
 					int pdwCookie;
-					pdwCookie = 0;
 					// Advise runs before the helper is added to the list. If it throws, nothing is
 					// recorded and the lock is still released by the finally block.
 					m_ConnectionPoint.Advise(dIImageDocumentEvents_SinkHelper, out pdwCookie);
@@ -84,24 +81,21 @@ namespace FREngine
 				global::System.Threading.Monitor.Enter(this);
 				try
 				{
-					// checked makes num++ throw on overflow instead of wrapping. count is the list
-					// size, so num stays within int range.
+					// checked makes index++ throw on overflow instead of wrapping. count is the list
+					// size, so index stays within int range.
 					checked
 					{
 						// The list is null before the first add and after the last remove, so a
 						// remove at those times does nothing.
 						if (m_aEventSinkHelpers != null)
 						{
-							int count;
-							count = m_aEventSinkHelpers.Count;
-							int num;
-							num = 0;
+							int count = m_aEventSinkHelpers.Count;
+							int index = 0;
 							if (0 < count)
 							{
 								do
 								{
-									DIImageDocumentEvents_SinkHelper dIImageDocumentEvents_SinkHelper;
-									dIImageDocumentEvents_SinkHelper = (DIImageDocumentEvents_SinkHelper)m_aEventSinkHelpers[num];
+									DIImageDocumentEvents_SinkHelper dIImageDocumentEvents_SinkHelper = (DIImageDocumentEvents_SinkHelper)m_aEventSinkHelpers[index];
 									// Only the first helper whose delegate equals value is
 									// removed, so a handler added twice must be removed twice. A
 									// remove for a handler that was never added leaves everything
@@ -112,7 +106,7 @@ namespace FREngine
 										// runs, so if Unadvise throws, the list no longer holds it
 										// and a second remove of the same handler finds nothing to
 										// unadvise.
-										m_aEventSinkHelpers.RemoveAt(num);
+										m_aEventSinkHelpers.RemoveAt(index);
 										m_ConnectionPoint.Unadvise(dIImageDocumentEvents_SinkHelper.m_dwCookie);
 										// count was read before RemoveAt, so count <= 1 means the
 										// list is now empty: the connection point is released and
@@ -126,9 +120,9 @@ namespace FREngine
 										}
 										break;
 									}
-									num++;
+									index++;
 								}
-								while (num < count);
+								while (index < count);
 							}
 						}
 					}
@@ -194,13 +188,12 @@ namespace FREngine
 		private void Init()
 		{
 			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
-			pCP = null;
 			// The interface ID for this provider's source interface. It must match
 			// IImageDocumentEvents, or FindConnectionPoint will not return the right connection
 			// point.
 			global::System.Guid riid = new global::System.Guid(new byte[] { 78, 16, 0, 18, 0, 0, 86, 16, 151, 110, 0, 128, 72, 213, 58, 227 });
 			((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out pCP);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -215,10 +208,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					IImageDocumentEvents_SinkHelper iImageDocumentEvents_SinkHelper;
-					iImageDocumentEvents_SinkHelper = new IImageDocumentEvents_SinkHelper();
+					IImageDocumentEvents_SinkHelper iImageDocumentEvents_SinkHelper = new IImageDocumentEvents_SinkHelper();
 					int pdwCookie;
-					pdwCookie = 0;
 					m_ConnectionPoint.Advise(iImageDocumentEvents_SinkHelper, out pdwCookie);
 					iImageDocumentEvents_SinkHelper.m_dwCookie = pdwCookie;
 					iImageDocumentEvents_SinkHelper.m_TransformationMadeDelegate = value;
@@ -238,21 +229,18 @@ namespace FREngine
 					{
 						if (m_aEventSinkHelpers != null)
 						{
-							int count;
-							count = m_aEventSinkHelpers.Count;
-							int num;
-							num = 0;
+							int count = m_aEventSinkHelpers.Count;
+							int index = 0;
 							if (0 < count)
 							{
 								do
 								{
-									IImageDocumentEvents_SinkHelper iImageDocumentEvents_SinkHelper;
-									iImageDocumentEvents_SinkHelper = (IImageDocumentEvents_SinkHelper)m_aEventSinkHelpers[num];
+									IImageDocumentEvents_SinkHelper iImageDocumentEvents_SinkHelper = (IImageDocumentEvents_SinkHelper)m_aEventSinkHelpers[index];
 									// Only the first matching helper is removed, so a handler
 									// subscribed twice needs two removes.
 									if (iImageDocumentEvents_SinkHelper.m_TransformationMadeDelegate != null && iImageDocumentEvents_SinkHelper.m_TransformationMadeDelegate.Equals(value))
 									{
-										m_aEventSinkHelpers.RemoveAt(num);
+										m_aEventSinkHelpers.RemoveAt(index);
 										m_ConnectionPoint.Unadvise(iImageDocumentEvents_SinkHelper.m_dwCookie);
 										// count was read before RemoveAt, so count <= 1 means no
 										// handlers remain. The connection point is then released
@@ -265,9 +253,9 @@ namespace FREngine
 										}
 										break;
 									}
-									num++;
+									index++;
 								}
-								while (num < count);
+								while (index < count);
 							}
 						}
 					}
@@ -352,12 +340,11 @@ namespace FREngine
 		private void Init()
 		{
 			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
-			pCP = null;
 			// The interface ID for this provider's source interface. It must match the interface
 			// DIFRPagesEvents_SinkHelper implements.
 			global::System.Guid riid = new global::System.Guid(new byte[] { 3, 16, 0, 18, 0, 0, 86, 16, 151, 110, 0, 128, 72, 213, 58, 227 });
 			((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out pCP);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -372,10 +359,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper;
-					dIFRPagesEvents_SinkHelper = new DIFRPagesEvents_SinkHelper();
+					DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = new DIFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					pdwCookie = 0;
 					m_ConnectionPoint.Advise(dIFRPagesEvents_SinkHelper, out pdwCookie);
 					dIFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
 					dIFRPagesEvents_SinkHelper.m_PageRemovedDelegate = value;
@@ -395,22 +380,19 @@ namespace FREngine
 					{
 						if (m_aEventSinkHelpers != null)
 						{
-							int count;
-							count = m_aEventSinkHelpers.Count;
-							int num;
-							num = 0;
+							int count = m_aEventSinkHelpers.Count;
+							int index = 0;
 							if (0 < count)
 							{
 								do
 								{
-									DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper;
-									dIFRPagesEvents_SinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[num];
+									DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
 									// All three events share one helper list, so matching checks
 									// only this event's delegate, and helpers for the other events
 									// are skipped.
 									if (dIFRPagesEvents_SinkHelper.m_PageRemovedDelegate != null && dIFRPagesEvents_SinkHelper.m_PageRemovedDelegate.Equals(value))
 									{
-										m_aEventSinkHelpers.RemoveAt(num);
+										m_aEventSinkHelpers.RemoveAt(index);
 										m_ConnectionPoint.Unadvise(dIFRPagesEvents_SinkHelper.m_dwCookie);
 										// The connection point is released when the list empties,
 										// whichever of the three events held the last handler.
@@ -422,9 +404,9 @@ namespace FREngine
 										}
 										break;
 									}
-									num++;
+									index++;
 								}
-								while (num < count);
+								while (index < count);
 							}
 						}
 					}
@@ -447,10 +429,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper;
-					dIFRPagesEvents_SinkHelper = new DIFRPagesEvents_SinkHelper();
+					DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = new DIFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					pdwCookie = 0;
 					m_ConnectionPoint.Advise(dIFRPagesEvents_SinkHelper, out pdwCookie);
 					dIFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
 					dIFRPagesEvents_SinkHelper.m_PageAddedDelegate = value;
@@ -470,19 +450,16 @@ namespace FREngine
 					{
 						if (m_aEventSinkHelpers != null)
 						{
-							int count;
-							count = m_aEventSinkHelpers.Count;
-							int num;
-							num = 0;
+							int count = m_aEventSinkHelpers.Count;
+							int index = 0;
 							if (0 < count)
 							{
 								do
 								{
-									DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper;
-									dIFRPagesEvents_SinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[num];
+									DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
 									if (dIFRPagesEvents_SinkHelper.m_PageAddedDelegate != null && dIFRPagesEvents_SinkHelper.m_PageAddedDelegate.Equals(value))
 									{
-										m_aEventSinkHelpers.RemoveAt(num);
+										m_aEventSinkHelpers.RemoveAt(index);
 										m_ConnectionPoint.Unadvise(dIFRPagesEvents_SinkHelper.m_dwCookie);
 										if (count <= 1)
 										{
@@ -492,9 +469,9 @@ namespace FREngine
 										}
 										break;
 									}
-									num++;
+									index++;
 								}
-								while (num < count);
+								while (index < count);
 							}
 						}
 					}
@@ -517,10 +494,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper;
-					dIFRPagesEvents_SinkHelper = new DIFRPagesEvents_SinkHelper();
+					DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = new DIFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					pdwCookie = 0;
 					m_ConnectionPoint.Advise(dIFRPagesEvents_SinkHelper, out pdwCookie);
 					dIFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
 					dIFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate = value;
@@ -540,19 +515,16 @@ namespace FREngine
 					{
 						if (m_aEventSinkHelpers != null)
 						{
-							int count;
-							count = m_aEventSinkHelpers.Count;
-							int num;
-							num = 0;
+							int count = m_aEventSinkHelpers.Count;
+							int index = 0;
 							if (0 < count)
 							{
 								do
 								{
-									DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper;
-									dIFRPagesEvents_SinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[num];
+									DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
 									if (dIFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate != null && dIFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate.Equals(value))
 									{
-										m_aEventSinkHelpers.RemoveAt(num);
+										m_aEventSinkHelpers.RemoveAt(index);
 										m_ConnectionPoint.Unadvise(dIFRPagesEvents_SinkHelper.m_dwCookie);
 										if (count <= 1)
 										{
@@ -562,9 +534,9 @@ namespace FREngine
 										}
 										break;
 									}
-									num++;
+									index++;
 								}
-								while (num < count);
+								while (index < count);
 							}
 						}
 					}
@@ -645,11 +617,10 @@ namespace FREngine
 		private void Init()
 		{
 			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
-			pCP = null;
 			// The interface ID for this provider's source interface. It must match IFRPagesEvents.
 			global::System.Guid riid = new global::System.Guid(new byte[] { 68, 16, 0, 18, 0, 0, 86, 16, 151, 110, 0, 128, 72, 213, 58, 227 });
 			((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out pCP);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -664,10 +635,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper;
-					iFRPagesEvents_SinkHelper = new IFRPagesEvents_SinkHelper();
+					IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = new IFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					pdwCookie = 0;
 					m_ConnectionPoint.Advise(iFRPagesEvents_SinkHelper, out pdwCookie);
 					iFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
 					iFRPagesEvents_SinkHelper.m_PageRemovedDelegate = value;
@@ -687,21 +656,18 @@ namespace FREngine
 					{
 						if (m_aEventSinkHelpers != null)
 						{
-							int count;
-							count = m_aEventSinkHelpers.Count;
-							int num;
-							num = 0;
+							int count = m_aEventSinkHelpers.Count;
+							int index = 0;
 							if (0 < count)
 							{
 								do
 								{
-									IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper;
-									iFRPagesEvents_SinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[num];
+									IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
 									// Helpers for all three events sit in one list, and only this
 									// event's delegate field is compared.
 									if (iFRPagesEvents_SinkHelper.m_PageRemovedDelegate != null && iFRPagesEvents_SinkHelper.m_PageRemovedDelegate.Equals(value))
 									{
-										m_aEventSinkHelpers.RemoveAt(num);
+										m_aEventSinkHelpers.RemoveAt(index);
 										m_ConnectionPoint.Unadvise(iFRPagesEvents_SinkHelper.m_dwCookie);
 										// The last removal of any of the three events releases the
 										// shared connection point.
@@ -713,9 +679,9 @@ namespace FREngine
 										}
 										break;
 									}
-									num++;
+									index++;
 								}
-								while (num < count);
+								while (index < count);
 							}
 						}
 					}
@@ -738,10 +704,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper;
-					iFRPagesEvents_SinkHelper = new IFRPagesEvents_SinkHelper();
+					IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = new IFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					pdwCookie = 0;
 					m_ConnectionPoint.Advise(iFRPagesEvents_SinkHelper, out pdwCookie);
 					iFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
 					iFRPagesEvents_SinkHelper.m_PageAddedDelegate = value;
@@ -761,19 +725,16 @@ namespace FREngine
 					{
 						if (m_aEventSinkHelpers != null)
 						{
-							int count;
-							count = m_aEventSinkHelpers.Count;
-							int num;
-							num = 0;
+							int count = m_aEventSinkHelpers.Count;
+							int index = 0;
 							if (0 < count)
 							{
 								do
 								{
-									IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper;
-									iFRPagesEvents_SinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[num];
+									IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
 									if (iFRPagesEvents_SinkHelper.m_PageAddedDelegate != null && iFRPagesEvents_SinkHelper.m_PageAddedDelegate.Equals(value))
 									{
-										m_aEventSinkHelpers.RemoveAt(num);
+										m_aEventSinkHelpers.RemoveAt(index);
 										m_ConnectionPoint.Unadvise(iFRPagesEvents_SinkHelper.m_dwCookie);
 										if (count <= 1)
 										{
@@ -783,9 +744,9 @@ namespace FREngine
 										}
 										break;
 									}
-									num++;
+									index++;
 								}
-								while (num < count);
+								while (index < count);
 							}
 						}
 					}
@@ -808,10 +769,8 @@ namespace FREngine
 					{
 						Init();
 					}
-					IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper;
-					iFRPagesEvents_SinkHelper = new IFRPagesEvents_SinkHelper();
+					IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = new IFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					pdwCookie = 0;
 					m_ConnectionPoint.Advise(iFRPagesEvents_SinkHelper, out pdwCookie);
 					iFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
 					iFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate = value;
@@ -831,19 +790,16 @@ namespace FREngine
 					{
 						if (m_aEventSinkHelpers != null)
 						{
-							int count;
-							count = m_aEventSinkHelpers.Count;
-							int num;
-							num = 0;
+							int count = m_aEventSinkHelpers.Count;
+							int index = 0;
 							if (0 < count)
 							{
 								do
 								{
-									IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper;
-									iFRPagesEvents_SinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[num];
+									IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
 									if (iFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate != null && iFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate.Equals(value))
 									{
-										m_aEventSinkHelpers.RemoveAt(num);
+										m_aEventSinkHelpers.RemoveAt(index);
 										m_ConnectionPoint.Unadvise(iFRPagesEvents_SinkHelper.m_dwCookie);
 										if (count <= 1)
 										{
@@ -853,9 +809,9 @@ namespace FREngine
 										}
 										break;
 									}
-									num++;
+									index++;
 								}
-								while (num < count);
+								while (index < count);
 							}
 						}
 					}
