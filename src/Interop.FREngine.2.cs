@@ -30,11 +30,7 @@ namespace FREngine
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid eventsGuid = new Guid(new byte[16]
-			{
-				2, 16, 0, 18, 0, 0, 86, 16, 151, 110,
-				0, 128, 72, 213, 58, 227
-			});
+			Guid eventsGuid = typeof(DIFRPageEvents).GUID;
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
 			// m_ConnectionPoint and m_aEventSinkHelpers are always set together here and cleared
 			// together in remove. A non-null connection point therefore means the list exists too.
@@ -425,11 +421,7 @@ namespace FREngine
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid eventsGuid = new Guid(new byte[16]
-			{
-				66, 16, 0, 18, 0, 0, 86, 16, 151, 110,
-				0, 128, 72, 213, 58, 227
-			});
+			Guid eventsGuid = typeof(IFRPageEvents).GUID;
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
 			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
@@ -776,11 +768,7 @@ namespace FREngine
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid eventsGuid = new Guid(new byte[16]
-			{
-				1, 16, 0, 18, 0, 0, 86, 16, 151, 110,
-				0, 128, 72, 213, 58, 227
-			});
+			Guid eventsGuid = typeof(DIFRDocumentEvents).GUID;
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
 			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();

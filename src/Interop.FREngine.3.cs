@@ -36,7 +36,7 @@ namespace FREngine
 
 			// This IID must match the outgoing interface the source fires on, or
 			// FindConnectionPoint will not return a usable connection point.
-			Guid tmpEventSourceIID			= new System.Guid(0x12001040, 0, 0x1056, 0x97, 0x6e, 0, 0x80, 0x48, 0xd5, 0x3a, 0xe3);
+			Guid tmpEventSourceIID			= typeof(IFRDocumentEvents).GUID;
 
 			// The cast throws InvalidCastException only if the target is not a connection point
 			// container. The constructor already enforces that for the original object.

@@ -39,7 +39,7 @@ namespace FREngine
 			// The interface ID passed to FindConnectionPoint. It must match the source interface
 			// this provider's sink helper implements, or the container will not return the
 			// connection point.
-			global::System.Guid riid = new global::System.Guid(new byte[] { 4, 16, 0, 18, 0, 0, 86, 16, 151, 110, 0, 128, 72, 213, 58, 227 });
+			global::System.Guid riid = typeof(DIImageDocumentEvents).GUID;
 			((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out pCP);
 			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -191,7 +191,7 @@ namespace FREngine
 			// The interface ID for this provider's source interface. It must match
 			// IImageDocumentEvents, or FindConnectionPoint will not return the right connection
 			// point.
-			global::System.Guid riid = new global::System.Guid(new byte[] { 78, 16, 0, 18, 0, 0, 86, 16, 151, 110, 0, 128, 72, 213, 58, 227 });
+			global::System.Guid riid = typeof(IImageDocumentEvents).GUID;
 			((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out pCP);
 			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -342,7 +342,7 @@ namespace FREngine
 			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
 			// The interface ID for this provider's source interface. It must match the interface
 			// DIFRPagesEvents_SinkHelper implements.
-			global::System.Guid riid = new global::System.Guid(new byte[] { 3, 16, 0, 18, 0, 0, 86, 16, 151, 110, 0, 128, 72, 213, 58, 227 });
+			global::System.Guid riid = typeof(DIFRPagesEvents).GUID;
 			((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out pCP);
 			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -618,7 +618,7 @@ namespace FREngine
 		{
 			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
 			// The interface ID for this provider's source interface. It must match IFRPagesEvents.
-			global::System.Guid riid = new global::System.Guid(new byte[] { 68, 16, 0, 18, 0, 0, 86, 16, 151, 110, 0, 128, 72, 213, 58, 227 });
+			global::System.Guid riid = typeof(IFRPagesEvents).GUID;
 			((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out pCP);
 			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
