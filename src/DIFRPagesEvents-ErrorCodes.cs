@@ -5,20 +5,6 @@ using System.Runtime.CompilerServices;
 namespace FREngine
 {
 	/// <summary>
-	/// Setting Cancel to true in the handler is passed back to the engine because the parameter is
-	/// [In, Out] ref. Changing it to a by-value bool would stop the handler from asking the engine
-	/// to stop.
-	/// </summary>
-	[ComVisible(false)]
-	public delegate void DIFRPageEvents_OnProgressEventHandler([In, MarshalAs(UnmanagedType.Interface)] FRPage Sender, [In] int Percentage, [In, Out] ref bool Cancel);
-
-	[ComVisible(false)]
-	public delegate void DIFRPageEvents_OnRegionProcessedEventHandler([In, MarshalAs(UnmanagedType.Interface)] FRPage Sender, [In] int RecognitionPassNumber, [In, MarshalAs(UnmanagedType.Interface)] IRegion Region, [In, Out] ref bool Cancel);
-
-	[ComVisible(false)]
-	public delegate void DIFRPageEvents_OnWarningEventHandler([In, MarshalAs(UnmanagedType.Interface)] FRPage Sender, [In, MarshalAs(UnmanagedType.BStr)] string Warning, [In, Out] ref bool Cancel);
-
-	/// <summary>
 	/// The engine raises these events through IDispatch by DispId, not by method name or order.
 	/// Each DispId must stay equal to the one in the engine's type library.
 	/// </summary>

@@ -6,6 +6,73 @@ using System.Threading;
 
 namespace FREngine
 {
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	public sealed class DIFRPageEvents_SinkHelper : DIFRPageEvents
+	{
+		public DIFRPageEvents_OnProgressEventHandler m_OnProgressDelegate;
+
+		public DIFRPageEvents_OnWarningEventHandler m_OnWarningDelegate;
+
+		public DIFRPageEvents_OnRegionProcessedEventHandler m_OnRegionProcessedDelegate;
+
+		public DIFRPageEvents_OnPageProcessedEventHandler m_OnPageProcessedDelegate;
+
+		public int m_dwCookie;
+
+		/// <summary>
+		/// When no handler is set, Cancel is passed back unchanged.
+		/// </summary>
+		public void OnProgress(FRPage Sender, int Progress, ref bool Cancel)
+		{
+			if (m_OnProgressDelegate != null)
+			{
+				m_OnProgressDelegate(Sender, Progress, ref Cancel);
+			}
+		}
+
+		public void OnWarning(FRPage Sender, string Description, ref bool Cancel)
+		{
+			if (m_OnWarningDelegate != null)
+			{
+				m_OnWarningDelegate(Sender, Description, ref Cancel);
+			}
+		}
+
+		/// <summary>
+		/// RecognitionPassNumber and Region are passed to the handler exactly as received from the
+		/// engine.
+		/// </summary>
+		public void OnRegionProcessed(FRPage Sender, int RecognitionPassNumber, IRegion Region, ref bool Cancel)
+		{
+			if (m_OnRegionProcessedDelegate != null)
+			{
+				m_OnRegionProcessedDelegate(Sender, RecognitionPassNumber, Region, ref Cancel);
+			}
+		}
+
+		/// <summary>
+		/// The only event here with no Cancel parameter, so a handler cannot stop processing from
+		/// this callback.
+		/// </summary>
+		public void OnPageProcessed(FRPage Sender, PageProcessingStageEnum Stage)
+		{
+			if (m_OnPageProcessedDelegate != null)
+			{
+				m_OnPageProcessedDelegate(Sender, Stage);
+			}
+		}
+
+		internal DIFRPageEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_OnProgressDelegate = null;
+			m_OnWarningDelegate = null;
+			m_OnRegionProcessedDelegate = null;
+			m_OnPageProcessedDelegate = null;
+		}
+	}
+
 	internal sealed partial class DIFRPageEvents_EventProvider : DIFRPageEvents_Event, IDisposable
 	{
 		/// <summary>
@@ -1034,6 +1101,248 @@ namespace FREngine
 			m_OnProgressDelegate = null;
 			m_OnWarningDelegate = null;
 			m_OnPageProcessedDelegate = null;
+		}
+	}
+}
+
+namespace FREngine
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using System.Collections;
+
+	internal sealed partial class IFRDocumentEvents_EventProvider : IFRDocumentEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// The source is held weakly so this provider does not keep the COM event source alive. If
+		/// the source has been collected, Target returns null and the FindConnectionPoint call in
+		/// Init throws.
+		/// </summary>
+		private System.WeakReference		m_wkConnectionPointContainer;
+		/// <summary>
+		/// Holds one sink helper per subscribed delegate, each with its own Advise cookie. It is
+		/// shared by all three events. It is null until the first add and again after the last sink
+		/// is removed.
+		/// </summary>
+		private System.Collections.ArrayList	m_aEventSinkHelpers;
+
+		/// <summary>
+		/// Created lazily on the first subscription. While it is null, the provider is not
+		/// connected to the source.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Looks up the connection point for the event interface and starts a fresh sink list. It
+		/// runs on the first add, and again on any add after the last remove has released the
+		/// connection point.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+
+			// This IID must match the outgoing interface the source fires on, or
+			// FindConnectionPoint will not return a usable connection point.
+			Guid tmpEventSourceIID			= typeof(IFRDocumentEvents).GUID;
+
+			// The cast throws InvalidCastException only if the target is not a connection point
+			// container. The constructor already enforces that for the original object.
+			System.Runtime.InteropServices.ComTypes.IConnectionPointContainer ccp = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target);
+			ccp.FindConnectionPoint(ref tmpEventSourceIID, out tempConnectionPoint);
+			m_ConnectionPoint = tempConnectionPoint;
+
+			m_aEventSinkHelpers			= new System.Collections.ArrayList();
+		}
+
+		public event IFRDocumentEvents_OnProgressEventHandler OnProgress
+		{
+			add
+			{
+				// Locks on this object so that Init, Advise and the list update form one step.
+				// Concurrent adds and removes for any of the three events are serialized by the
+				// same lock.
+				lock (this)
+				{
+					// Reconnects if an earlier remove released the connection point.
+					if (m_ConnectionPoint == null)
+						Init();
+
+					IFRDocumentEvents_SinkHelper eventSinkHelper	= new IFRDocumentEvents_SinkHelper();
+					int													nCookie;
+
+					// Each handler gets its own Advise call and cookie. The cookie is the only way
+					// to Unadvise that one sink later.
+					m_ConnectionPoint.Advise(eventSinkHelper, out nCookie);
+					eventSinkHelper.m_dwCookie			= nCookie;
+					eventSinkHelper.m_OnProgressDelegate = value;
+					// The list index is not tied to the cookie. The remove path finds a sink by
+					// comparing delegates.
+					m_aEventSinkHelpers.Add(eventSinkHelper);
+				}
+			}
+			remove
+			{
+				lock (this)
+				{
+					// Removing a handler that was never added, or removing after everything was
+					// released, does nothing.
+					if (m_aEventSinkHelpers != null)
+					{
+						// The count is taken before removal. The loop breaks right after the first
+						// RemoveAt, so shifted indexes are never read. Only the first matching
+						// sink is removed, so a delegate added twice needs two removes.
+						int nTotalSinks = m_aEventSinkHelpers.Count;
+						for (int nSink = 0; nSink < nTotalSinks; ++nSink)
+						{
+							IFRDocumentEvents_SinkHelper eventSinkHelper = (IFRDocumentEvents_SinkHelper)m_aEventSinkHelpers[nSink];
+							// Sinks that belong to the other two events have a null delegate for
+							// this event and are skipped.
+							if (eventSinkHelper.m_OnProgressDelegate != null && eventSinkHelper.m_OnProgressDelegate.Equals(value))
+							{
+								m_aEventSinkHelpers.RemoveAt(nSink);
+								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+								// This is true when the shared list held one sink before this
+								// removal, so no handler of any event remains. The connection
+								// point is then released and the list dropped, and the next add
+								// runs Init again. For example, with one OnProgress and one
+								// OnWarning sink, removing OnProgress sees a count of 2 and keeps
+								// the connection.
+								if (nTotalSinks <= 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+		}
+
+		public event IFRDocumentEvents_OnWarningEventHandler OnWarning
+		{
+			add
+			{
+				lock (this)
+				{
+					if (m_ConnectionPoint == null)
+						Init();
+
+					IFRDocumentEvents_SinkHelper eventSinkHelper	= new IFRDocumentEvents_SinkHelper();
+					int													nCookie;
+
+					m_ConnectionPoint.Advise(eventSinkHelper, out nCookie);
+					eventSinkHelper.m_dwCookie			= nCookie;
+					eventSinkHelper.m_OnWarningDelegate = value;
+					m_aEventSinkHelpers.Add(eventSinkHelper);
+				}
+			}
+			remove
+			{
+				lock (this)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						int nTotalSinks = m_aEventSinkHelpers.Count;
+						for (int nSink = 0; nSink < nTotalSinks; ++nSink)
+						{
+							IFRDocumentEvents_SinkHelper eventSinkHelper = (IFRDocumentEvents_SinkHelper)m_aEventSinkHelpers[nSink];
+							// Same matching rule as OnProgress. Only sinks whose OnWarning
+							// delegate equals the value are candidates.
+							if (eventSinkHelper.m_OnWarningDelegate != null && eventSinkHelper.m_OnWarningDelegate.Equals(value))
+							{
+								m_aEventSinkHelpers.RemoveAt(nSink);
+								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+								// Same release rule as OnProgress. The count covers sinks of all
+								// three events.
+								if (nTotalSinks <= 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+		}
+
+		public event IFRDocumentEvents_OnPageProcessedEventHandler OnPageProcessed
+		{
+			add
+			{
+				lock (this)
+				{
+					if (m_ConnectionPoint == null)
+						Init();
+
+					IFRDocumentEvents_SinkHelper eventSinkHelper	= new IFRDocumentEvents_SinkHelper();
+					int													nCookie;
+
+					m_ConnectionPoint.Advise(eventSinkHelper, out nCookie);
+					eventSinkHelper.m_dwCookie			= nCookie;
+					eventSinkHelper.m_OnPageProcessedDelegate = value;
+					m_aEventSinkHelpers.Add(eventSinkHelper);
+				}
+			}
+			remove
+			{
+				lock (this)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						int nTotalSinks = m_aEventSinkHelpers.Count;
+						for (int nSink = 0; nSink < nTotalSinks; ++nSink)
+						{
+							IFRDocumentEvents_SinkHelper eventSinkHelper = (IFRDocumentEvents_SinkHelper)m_aEventSinkHelpers[nSink];
+							// Same matching rule as OnProgress, applied to the OnPageProcessed
+							// delegate.
+							if (eventSinkHelper.m_OnPageProcessedDelegate != null && eventSinkHelper.m_OnPageProcessedDelegate.Equals(value))
+							{
+								m_aEventSinkHelpers.RemoveAt(nSink);
+								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+								// Same release rule as OnProgress. The connection point is
+								// released only when the shared list becomes empty.
+								if (nTotalSinks <= 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// The container must implement IConnectionPointContainer, or the cast throws
+		/// InvalidCastException. No connection point is looked up until the first handler is added.
+		/// </summary>
+		public IFRDocumentEvents_EventProvider(Object container)
+		{
+			// Resurrection is not tracked, so Target becomes null as soon as the object is
+			// finalized.
+			m_wkConnectionPointContainer	= new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false /*don't track resurrection*/);
+		}
+
+		/// <summary>
+		/// Runs the finalization logic directly, then suppresses the runtime finalizer so that
+		/// logic does not run a second time.
+		/// </summary>
+		public void Dispose()
+		{
+			this.Cleanup();
+			System.GC.SuppressFinalize(this);
 		}
 	}
 }

@@ -1,7 +1,7 @@
 namespace FREngine
 {
 //
-// File FREngine.cs
+// File IChangePosition-ICharParams.cs
 //
 using System;
 using System.Runtime.InteropServices;
