@@ -6,8 +6,8 @@ using System.Threading;
 
 namespace FREngine
 {
-	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class DIFRPageEvents_SinkHelper : DIFRPageEvents
 	{
 		public DIFRPageEvents_OnProgressEventHandler m_OnProgressDelegate;

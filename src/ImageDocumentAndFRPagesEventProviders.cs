@@ -135,7 +135,6 @@ namespace FREngine
 		}
 
 		public DIImageDocumentEvents_EventProvider(object pCPContainer)
-			: base()
 		{
 			// Only a weak reference to the container is kept, so this provider does not keep the
 			// COM object alive. The cast throws InvalidCastException at construction if
@@ -268,7 +267,6 @@ namespace FREngine
 		}
 
 		public IImageDocumentEvents_EventProvider(object pCPContainer)
-			: base()
 		{
 			m_wkConnectionPointContainer = new global::System.WeakReference((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPContainer);
 		}
@@ -549,7 +547,6 @@ namespace FREngine
 		}
 
 		public DIFRPagesEvents_EventProvider(object pCPContainer)
-			: base()
 		{
 			m_wkConnectionPointContainer = new global::System.WeakReference((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPContainer);
 		}
@@ -824,7 +821,6 @@ namespace FREngine
 		}
 
 		public IFRPagesEvents_EventProvider(object pCPContainer)
-			: base()
 		{
 			m_wkConnectionPointContainer = new global::System.WeakReference((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPContainer);
 		}
