@@ -60,16 +60,16 @@ namespace FREngine
 					{
 						Init();
 					}
-					DIImageDocumentEvents_SinkHelper dIImageDocumentEvents_SinkHelper = new DIImageDocumentEvents_SinkHelper();
+					DIImageDocumentEvents_SinkHelper sinkHelper = new DIImageDocumentEvents_SinkHelper();
 					int pdwCookie;
 					// Advise runs before the helper is added to the list. If it throws, nothing is
 					// recorded and the lock is still released by the finally block.
-					m_ConnectionPoint.Advise(dIImageDocumentEvents_SinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					// The cookie from Advise is stored on the helper because Unadvise needs the
 					// same cookie to detach this sink later.
-					dIImageDocumentEvents_SinkHelper.m_dwCookie = pdwCookie;
-					dIImageDocumentEvents_SinkHelper.m_TransformationMadeDelegate = value;
-					m_aEventSinkHelpers.Add(dIImageDocumentEvents_SinkHelper);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_TransformationMadeDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -95,19 +95,19 @@ namespace FREngine
 							{
 								do
 								{
-									DIImageDocumentEvents_SinkHelper dIImageDocumentEvents_SinkHelper = (DIImageDocumentEvents_SinkHelper)m_aEventSinkHelpers[index];
+									DIImageDocumentEvents_SinkHelper sinkHelper = (DIImageDocumentEvents_SinkHelper)m_aEventSinkHelpers[index];
 									// Only the first helper whose delegate equals value is
 									// removed, so a handler added twice must be removed twice. A
 									// remove for a handler that was never added leaves everything
 									// unchanged.
-									if (dIImageDocumentEvents_SinkHelper.m_TransformationMadeDelegate != null && dIImageDocumentEvents_SinkHelper.m_TransformationMadeDelegate.Equals(value))
+									if (sinkHelper.m_TransformationMadeDelegate != null && sinkHelper.m_TransformationMadeDelegate.Equals(value))
 									{
 										// The helper is taken out of the list before Unadvise
 										// runs, so if Unadvise throws, the list no longer holds it
 										// and a second remove of the same handler finds nothing to
 										// unadvise.
 										m_aEventSinkHelpers.RemoveAt(index);
-										m_ConnectionPoint.Unadvise(dIImageDocumentEvents_SinkHelper.m_dwCookie);
+										m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 										// count was read before RemoveAt, so count <= 1 means the
 										// list is now empty: the connection point is released and
 										// both fields go back to null, and the next add calls Init
@@ -207,12 +207,12 @@ namespace FREngine
 					{
 						Init();
 					}
-					IImageDocumentEvents_SinkHelper iImageDocumentEvents_SinkHelper = new IImageDocumentEvents_SinkHelper();
+					IImageDocumentEvents_SinkHelper sinkHelper = new IImageDocumentEvents_SinkHelper();
 					int pdwCookie;
-					m_ConnectionPoint.Advise(iImageDocumentEvents_SinkHelper, out pdwCookie);
-					iImageDocumentEvents_SinkHelper.m_dwCookie = pdwCookie;
-					iImageDocumentEvents_SinkHelper.m_TransformationMadeDelegate = value;
-					m_aEventSinkHelpers.Add(iImageDocumentEvents_SinkHelper);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_TransformationMadeDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -234,13 +234,13 @@ namespace FREngine
 							{
 								do
 								{
-									IImageDocumentEvents_SinkHelper iImageDocumentEvents_SinkHelper = (IImageDocumentEvents_SinkHelper)m_aEventSinkHelpers[index];
+									IImageDocumentEvents_SinkHelper sinkHelper = (IImageDocumentEvents_SinkHelper)m_aEventSinkHelpers[index];
 									// Only the first matching helper is removed, so a handler
 									// subscribed twice needs two removes.
-									if (iImageDocumentEvents_SinkHelper.m_TransformationMadeDelegate != null && iImageDocumentEvents_SinkHelper.m_TransformationMadeDelegate.Equals(value))
+									if (sinkHelper.m_TransformationMadeDelegate != null && sinkHelper.m_TransformationMadeDelegate.Equals(value))
 									{
 										m_aEventSinkHelpers.RemoveAt(index);
-										m_ConnectionPoint.Unadvise(iImageDocumentEvents_SinkHelper.m_dwCookie);
+										m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 										// count was read before RemoveAt, so count <= 1 means no
 										// handlers remain. The connection point is then released
 										// and reacquired on the next add.
@@ -357,12 +357,12 @@ namespace FREngine
 					{
 						Init();
 					}
-					DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = new DIFRPagesEvents_SinkHelper();
+					DIFRPagesEvents_SinkHelper sinkHelper = new DIFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					m_ConnectionPoint.Advise(dIFRPagesEvents_SinkHelper, out pdwCookie);
-					dIFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
-					dIFRPagesEvents_SinkHelper.m_PageRemovedDelegate = value;
-					m_aEventSinkHelpers.Add(dIFRPagesEvents_SinkHelper);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_PageRemovedDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -384,14 +384,14 @@ namespace FREngine
 							{
 								do
 								{
-									DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
+									DIFRPagesEvents_SinkHelper sinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
 									// All three events share one helper list, so matching checks
 									// only this event's delegate, and helpers for the other events
 									// are skipped.
-									if (dIFRPagesEvents_SinkHelper.m_PageRemovedDelegate != null && dIFRPagesEvents_SinkHelper.m_PageRemovedDelegate.Equals(value))
+									if (sinkHelper.m_PageRemovedDelegate != null && sinkHelper.m_PageRemovedDelegate.Equals(value))
 									{
 										m_aEventSinkHelpers.RemoveAt(index);
-										m_ConnectionPoint.Unadvise(dIFRPagesEvents_SinkHelper.m_dwCookie);
+										m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 										// The connection point is released when the list empties,
 										// whichever of the three events held the last handler.
 										if (count <= 1)
@@ -427,12 +427,12 @@ namespace FREngine
 					{
 						Init();
 					}
-					DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = new DIFRPagesEvents_SinkHelper();
+					DIFRPagesEvents_SinkHelper sinkHelper = new DIFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					m_ConnectionPoint.Advise(dIFRPagesEvents_SinkHelper, out pdwCookie);
-					dIFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
-					dIFRPagesEvents_SinkHelper.m_PageAddedDelegate = value;
-					m_aEventSinkHelpers.Add(dIFRPagesEvents_SinkHelper);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_PageAddedDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -454,11 +454,11 @@ namespace FREngine
 							{
 								do
 								{
-									DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
-									if (dIFRPagesEvents_SinkHelper.m_PageAddedDelegate != null && dIFRPagesEvents_SinkHelper.m_PageAddedDelegate.Equals(value))
+									DIFRPagesEvents_SinkHelper sinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
+									if (sinkHelper.m_PageAddedDelegate != null && sinkHelper.m_PageAddedDelegate.Equals(value))
 									{
 										m_aEventSinkHelpers.RemoveAt(index);
-										m_ConnectionPoint.Unadvise(dIFRPagesEvents_SinkHelper.m_dwCookie);
+										m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 										if (count <= 1)
 										{
 											global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -492,12 +492,12 @@ namespace FREngine
 					{
 						Init();
 					}
-					DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = new DIFRPagesEvents_SinkHelper();
+					DIFRPagesEvents_SinkHelper sinkHelper = new DIFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					m_ConnectionPoint.Advise(dIFRPagesEvents_SinkHelper, out pdwCookie);
-					dIFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
-					dIFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate = value;
-					m_aEventSinkHelpers.Add(dIFRPagesEvents_SinkHelper);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_PagesRenumberedDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -519,11 +519,11 @@ namespace FREngine
 							{
 								do
 								{
-									DIFRPagesEvents_SinkHelper dIFRPagesEvents_SinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
-									if (dIFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate != null && dIFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate.Equals(value))
+									DIFRPagesEvents_SinkHelper sinkHelper = (DIFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
+									if (sinkHelper.m_PagesRenumberedDelegate != null && sinkHelper.m_PagesRenumberedDelegate.Equals(value))
 									{
 										m_aEventSinkHelpers.RemoveAt(index);
-										m_ConnectionPoint.Unadvise(dIFRPagesEvents_SinkHelper.m_dwCookie);
+										m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 										if (count <= 1)
 										{
 											global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -632,12 +632,12 @@ namespace FREngine
 					{
 						Init();
 					}
-					IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = new IFRPagesEvents_SinkHelper();
+					IFRPagesEvents_SinkHelper sinkHelper = new IFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					m_ConnectionPoint.Advise(iFRPagesEvents_SinkHelper, out pdwCookie);
-					iFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
-					iFRPagesEvents_SinkHelper.m_PageRemovedDelegate = value;
-					m_aEventSinkHelpers.Add(iFRPagesEvents_SinkHelper);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_PageRemovedDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -659,13 +659,13 @@ namespace FREngine
 							{
 								do
 								{
-									IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
+									IFRPagesEvents_SinkHelper sinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
 									// Helpers for all three events sit in one list, and only this
 									// event's delegate field is compared.
-									if (iFRPagesEvents_SinkHelper.m_PageRemovedDelegate != null && iFRPagesEvents_SinkHelper.m_PageRemovedDelegate.Equals(value))
+									if (sinkHelper.m_PageRemovedDelegate != null && sinkHelper.m_PageRemovedDelegate.Equals(value))
 									{
 										m_aEventSinkHelpers.RemoveAt(index);
-										m_ConnectionPoint.Unadvise(iFRPagesEvents_SinkHelper.m_dwCookie);
+										m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 										// The last removal of any of the three events releases the
 										// shared connection point.
 										if (count <= 1)
@@ -701,12 +701,12 @@ namespace FREngine
 					{
 						Init();
 					}
-					IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = new IFRPagesEvents_SinkHelper();
+					IFRPagesEvents_SinkHelper sinkHelper = new IFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					m_ConnectionPoint.Advise(iFRPagesEvents_SinkHelper, out pdwCookie);
-					iFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
-					iFRPagesEvents_SinkHelper.m_PageAddedDelegate = value;
-					m_aEventSinkHelpers.Add(iFRPagesEvents_SinkHelper);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_PageAddedDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -728,11 +728,11 @@ namespace FREngine
 							{
 								do
 								{
-									IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
-									if (iFRPagesEvents_SinkHelper.m_PageAddedDelegate != null && iFRPagesEvents_SinkHelper.m_PageAddedDelegate.Equals(value))
+									IFRPagesEvents_SinkHelper sinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
+									if (sinkHelper.m_PageAddedDelegate != null && sinkHelper.m_PageAddedDelegate.Equals(value))
 									{
 										m_aEventSinkHelpers.RemoveAt(index);
-										m_ConnectionPoint.Unadvise(iFRPagesEvents_SinkHelper.m_dwCookie);
+										m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 										if (count <= 1)
 										{
 											global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -766,12 +766,12 @@ namespace FREngine
 					{
 						Init();
 					}
-					IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = new IFRPagesEvents_SinkHelper();
+					IFRPagesEvents_SinkHelper sinkHelper = new IFRPagesEvents_SinkHelper();
 					int pdwCookie;
-					m_ConnectionPoint.Advise(iFRPagesEvents_SinkHelper, out pdwCookie);
-					iFRPagesEvents_SinkHelper.m_dwCookie = pdwCookie;
-					iFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate = value;
-					m_aEventSinkHelpers.Add(iFRPagesEvents_SinkHelper);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_PagesRenumberedDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -793,11 +793,11 @@ namespace FREngine
 							{
 								do
 								{
-									IFRPagesEvents_SinkHelper iFRPagesEvents_SinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
-									if (iFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate != null && iFRPagesEvents_SinkHelper.m_PagesRenumberedDelegate.Equals(value))
+									IFRPagesEvents_SinkHelper sinkHelper = (IFRPagesEvents_SinkHelper)m_aEventSinkHelpers[index];
+									if (sinkHelper.m_PagesRenumberedDelegate != null && sinkHelper.m_PagesRenumberedDelegate.Equals(value))
 									{
 										m_aEventSinkHelpers.RemoveAt(index);
-										m_ConnectionPoint.Unadvise(iFRPagesEvents_SinkHelper.m_dwCookie);
+										m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 										if (count <= 1)
 										{
 											global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
