@@ -1103,13 +1103,6 @@ namespace FREngine
 			m_OnPageProcessedDelegate = null;
 		}
 	}
-}
-
-namespace FREngine
-{
-	using System;
-	using System.Runtime.InteropServices;
-	using System.Collections;
 
 	internal sealed partial class IFRDocumentEvents_EventProvider : IFRDocumentEvents_Event, IDisposable
 	{
